@@ -289,6 +289,7 @@ namespace Snippets_Generator_for_SQL_Server
                     // would first ask about losing work.
                     this.FormClosing -= frmMain_FormClosing;
                     Application.Exit(); 
+                    return;
                 }
             }
 
