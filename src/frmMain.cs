@@ -190,9 +190,7 @@ namespace Snippets_Generator_for_SQL_Server
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message, "Snippets Generator v3.1 - Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    // After the message the exception is rethrown out of the click handler, with
-                    // the fields left as they were.
-                    throw;
+                    // The handler ends at the message, with the fields left as they were.
                 }
             }
         }
@@ -738,16 +736,6 @@ namespace Snippets_Generator_for_SQL_Server
 
             if (dlgOpenFile.ShowDialog() == DialogResult.OK)
             {
-                // Loading sets the fields and the combo from code. With these handlers attached,
-                // each assignment would mark the work in progress, and the combo handler would
-                // replace the editor text with its own template or clear it. They are reattached
-                // once the text is final.
-                txtTitle.TextChanged -= txtTitle_TextChanged;
-                txtDescription.TextChanged -= txtDescription_TextChanged;
-                txtAuthor.TextChanged -= txtAuthor_TextChanged;
-                cmbSnippetType.SelectedIndexChanged -= cmbSnippetType_SelectedIndexChanged;
-                txtSnippetCode.TextChanged -= txtSnippetCode_TextChanged;
-
                 String snippetTitle = "";
                 String snippetDescription = "";
                 String snippetAuthor = "";
@@ -806,6 +794,16 @@ namespace Snippets_Generator_for_SQL_Server
                     return;
                 }
 
+                // Loading sets the fields and the combo from code. With these handlers attached,
+                // each assignment would mark the work in progress, and the combo handler would
+                // replace the editor text with its own template or clear it. They are detached
+                // only once the file has been read, and reattached once the text is final.
+                txtTitle.TextChanged -= txtTitle_TextChanged;
+                txtDescription.TextChanged -= txtDescription_TextChanged;
+                txtAuthor.TextChanged -= txtAuthor_TextChanged;
+                cmbSnippetType.SelectedIndexChanged -= cmbSnippetType_SelectedIndexChanged;
+                txtSnippetCode.TextChanged -= txtSnippetCode_TextChanged;
+
                 // Missing or empty values leave the current field text as it is instead of
                 // clearing it.
                 if (!String.IsNullOrEmpty(snippetTitle))
@@ -848,6 +846,10 @@ namespace Snippets_Generator_for_SQL_Server
                         txtSnippetCode.Text = txtSnippetCode.Text.Replace("$selected$ $end$", "--Code to be surrounded by snippet: Do not modify\r\n$selected$ $end$\r\n--Code to be surrounded by snippet: Do not modify");
                     }
                 }
+
+                //Automatically change mode to snippet editor (before the status, which the tab
+                //change would overwrite)
+                tabControl.SelectedIndex = 1;
                 
                 //Update program status bar label text
                 lblStatus.ForeColor = System.Drawing.Color.Red;
@@ -885,9 +887,6 @@ namespace Snippets_Generator_for_SQL_Server
                 txtAuthor.TextChanged += txtAuthor_TextChanged;
                 cmbSnippetType.SelectedIndexChanged += cmbSnippetType_SelectedIndexChanged;
                 txtSnippetCode.TextChanged += txtSnippetCode_TextChanged;
-
-                //Automatically change mode to snippet editor
-                tabControl.SelectedIndex = 1;
             }
         }
 

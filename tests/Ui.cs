@@ -21,6 +21,7 @@ namespace SnippetsGenerator.Tests
     static class Ui
     {
         public static readonly string DataHome = Path.Combine(Path.GetTempPath(), "snippetsgen-tests-" + Guid.NewGuid().ToString("N"));
+        public static readonly string ConfigFile = Path.Combine(DataHome, "NorneBex", "Snippets Generator", "config", "defaultSettings.dat");
         static Control invoker;
         static readonly Queue<Action<Form>> replies = new Queue<Action<Form>>();
         static readonly HashSet<Form> answered = new HashSet<Form>();
@@ -120,19 +121,29 @@ namespace SnippetsGenerator.Tests
             return form =>
             {
                 seen.Add(Text(form));
-                ((Button[])Field(form, "buttons")).First(b => b != null && b.DialogResult == result).PerformClick();
+                ((Button[])Field(form, "buttons")).First(b => b != null && b.Text == result.ToString()).PerformClick();
             };
         }
 
-        /// <summary>A form of the program: fill sets its fields, then the named button is clicked.</summary>
-        public static Action<Form> Click(string button, Action<Form> fill = null)
+        /// <summary>A form of the program, worked through by steps.</summary>
+        public static Action<Form> Dialog(Action<Form> steps)
         {
             return form =>
             {
                 seen.Add(form.Text);
-                fill?.Invoke(form);
-                Get<Button>(form, button).PerformClick();
+                steps(form);
             };
+        }
+
+        /// <summary>A form of the program, answered with one of its buttons.</summary>
+        public static Action<Form> Click(string button)
+        {
+            return Dialog(form => Press(form, button));
+        }
+
+        public static void Press(Form form, string button)
+        {
+            Get<Button>(form, button).PerformClick();
         }
 
         /// <summary>A file dialog, answered with a typed path and its Save or Open button.</summary>
