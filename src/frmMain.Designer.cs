@@ -935,6 +935,7 @@ namespace Snippets_Generator_for_SQL_Server
             this.txtSnippetCode.Size = new System.Drawing.Size(708, 345);
             this.txtSnippetCode.TabIndex = 7;
             this.txtSnippetCode.Text = "";
+            this.txtSnippetCode.TextChanged += new System.EventHandler(this.txtSnippetCode_TextChanged);
             this.txtSnippetCode.DragDrop += new System.Windows.Forms.DragEventHandler(this.txtSnippetCode_DragDrop);
             this.txtSnippetCode.DragOver += new System.Windows.Forms.DragEventHandler(this.txtSnippetCode_DragOver);
             this.txtSnippetCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtSnippetCode_KeyDown);
