@@ -169,6 +169,13 @@ namespace SnippetsGenerator.Tests
             return main;
         }
 
+        /// <summary>Writes a file of the test's own, creating its folder.</summary>
+        public static void Write(string path, string text)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllText(path, text);
+        }
+
         public static T Get<T>(object owner, string name)
         {
             return (T)Field(owner, name);
