@@ -1,6 +1,7 @@
 using Microsoft.SqlServer.TransactSql.ScriptDom;
 using Snippets_Generator_for_SQL_Server.Properties;
 using System;
+using System.Configuration;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 
@@ -20,6 +21,9 @@ namespace Snippets_Generator_for_SQL_Server
 
         public static String onlineHelpURL = "https://www.vendor.example/products/snippets-generator/#onlinehelp";
         public static String productURL = "https://www.vendor.example/products/snippets-generator/";
+        // From the updateServicesURL setting in App.config: the folder that serves the .dat files
+        // Check for Updates reads.
+        public static String updateServicesURL = ConfigurationManager.AppSettings["updateServicesURL"];
 
         /// <summary>
         /// These start empty, and nothing in this class assigns them.

@@ -1552,8 +1552,8 @@ namespace Snippets_Generator_for_SQL_Server
                 {
                     //Send and retrieve current update versions
 
-                    Controller.retrievedLatestVersion = client.DownloadString("https://www.vendor-tools.example/update-services/SnippetsGeneratorCurrentVersion.dat");
-                    Controller.retrievedLatestBuild = client.DownloadString("https://www.vendor-tools.example/update-services/SnippetsGeneratorCurrentBuild.dat");
+                    Controller.retrievedLatestVersion = client.DownloadString(Controller.updateServicesURL + "SnippetsGeneratorCurrentVersion.dat");
+                    Controller.retrievedLatestBuild = client.DownloadString(Controller.updateServicesURL + "SnippetsGeneratorCurrentBuild.dat");
                 }
                 catch (Exception ex)
                 {
@@ -1582,11 +1582,12 @@ namespace Snippets_Generator_for_SQL_Server
             }
             else
             {
-                // The build string must contain "201" to count as valid; if it does not, the error
-                // message is shown but the version check below still runs.
+                // The build string must contain "201" to count as valid; if it does not, the check
+                // ends at the error message.
                 if (!Controller.retrievedLatestBuild.Contains("201"))
                 {
                     MessageBox.Show(this, "Error checking for updates." + Environment.NewLine + Environment.NewLine + "Check that you have an active internet connection and try again. If there is still a problem, you can try again later.", "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
 
                 // The reply counts as a version string only if it contains one of these fragments,

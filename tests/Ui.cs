@@ -63,7 +63,8 @@ namespace SnippetsGenerator.Tests
             }
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (!form.Visible || !form.Modal || !answered.Add(form)) continue;
+                // The update check's spinner has nothing to click: the program closes it itself.
+                if (!form.Visible || !form.Modal || form is frmCheckingForUpdates || !answered.Add(form)) continue;
                 Action<Form> reply = replies.Count > 0 ? replies.Dequeue() : Unexpected;
                 // Posted, so that the dialog this reply opens is answered in turn.
                 form.BeginInvoke(new Action(() => reply(form)));
@@ -157,9 +158,6 @@ namespace SnippetsGenerator.Tests
                 ((Button)Field(dialog, "openSaveButton")).PerformClick();
             };
         }
-
-        /// <summary>A form that the program closes itself, such as the update spinner.</summary>
-        public static readonly Action<Form> Leave = form => seen.Add(form.Text);
 
         /// <summary>Starts the program's main window as Program.Main does, accepting the EULA when it shows.</summary>
         public static frmMain OpenMain()
