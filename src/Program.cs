@@ -9,7 +9,6 @@ namespace Snippets_Generator_for_SQL_Server
         static void Main()
         {
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new frmMain());
         }
     }

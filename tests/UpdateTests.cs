@@ -59,7 +59,7 @@ namespace SnippetsGenerator.Tests
         List<string> Check(params Action<Form>[] replies)
         {
             var seen = Ui.Run(() => Ui.Get<ToolStripMenuItem>(main, "mntCheckForUpdates").PerformClick(), replies);
-            Assert.False(Application.OpenForms.Cast<Form>().Any(form => form is frmCheckingForUpdates));
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), form => form is frmCheckingForUpdates);
             return seen;
         }
 
