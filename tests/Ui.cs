@@ -92,6 +92,10 @@ namespace SnippetsGenerator.Tests
             var done = new ManualResetEvent(false);
             invoker.BeginInvoke(new Action(() =>
             {
+                // As in Program.Main's message loop, whose context BackgroundWorker posts its
+                // completion to; a loop that Application.Exit ended may have taken it away.
+                if (!(SynchronizationContext.Current is WindowsFormsSynchronizationContext))
+                    SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
                 try { action(); }
                 catch (Exception ex) { error = ex; }
                 finally { done.Set(); }
