@@ -21,7 +21,7 @@ namespace SnippetsGenerator.Tests
         public void ProgramMainShowsTheMainWindowOnTheStartPage()
         {
             string[] tabs = null;
-            string status = null;
+            string selected = null, status = null;
             Ui.Run(() =>
             {
                 // Once the EULA, shown from frmMain's Load, is answered.
@@ -29,14 +29,16 @@ namespace SnippetsGenerator.Tests
                 {
                     frmMain main = Application.OpenForms.OfType<frmMain>().First();
                     TabControl tabControl = Ui.Get<TabControl>(main, "tabControl");
-                    tabs = tabControl.TabPages.Cast<TabPage>().Where(p => tabControl.SelectedTab == p).Select(p => p.Text).Concat(tabControl.TabPages.Cast<TabPage>().Select(p => p.Text)).ToArray();
+                    tabs = tabControl.TabPages.Cast<TabPage>().Select(page => page.Text).ToArray();
+                    selected = tabControl.SelectedTab.Text;
                     status = Ui.Get<ToolStripStatusLabel>(main, "lblStatus").Text;
                     main.Close();
                 });
                 typeof(frmMain).Assembly.EntryPoint.Invoke(null, null);
             }, Ui.EulaIfShown());
 
-            Assert.Equal(new[] { "Start Page", "Start Page", "New Snippet Details", "Snippet Templates" }, tabs);
+            Assert.Equal(new[] { "Start Page", "New Snippet Details", "Snippet Templates" }, tabs);
+            Assert.Equal("Start Page", selected);
             Assert.Equal("Welcome to Snippets Generator 3.1", status);
         }
 
