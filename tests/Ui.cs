@@ -163,7 +163,7 @@ namespace SnippetsGenerator.Tests
             };
         }
 
-        /// <summary>Starts the program's main window as Program.Main does, accepting the EULA when it shows.</summary>
+        /// <summary>Creates and shows the main window, accepting the EULA through its form when it shows.</summary>
         public static frmMain OpenMain()
         {
             frmMain main = null;
