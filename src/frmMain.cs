@@ -1186,8 +1186,8 @@ namespace Snippets_Generator_for_SQL_Server
             foreach (var snippet in splitted)
             {
 
-                //Remember the old position of the cursor (marked from AppendText with the colorcode from the operations)
-                var original = this.txtSnippetCode.SelectionColor;
+                //Set the color for this line to black, so a comment's green does not carry on to the following lines
+                this.txtSnippetCode.SelectionColor = Color.Black;
                 //Check wheter this is a command
                 if (snippet.StartsWith("--"))
                 {

@@ -60,12 +60,14 @@ namespace SnippetsGenerator.Tests
         {
             Ui.Run(() =>
             {
-                editor.Text = "SELECT name\r\n-- a note";
+                editor.Text = "SELECT name\r\n-- a note\r\nx";
                 Ui.ClickLink(main, "lnkBasicSyntaxHighlighting");
                 editor.Select(0, 6);
                 Assert.Equal(Color.Blue.ToArgb(), editor.SelectionColor.ToArgb());
                 editor.Select(14, 4);
                 Assert.Equal(Color.Green.ToArgb(), editor.SelectionColor.ToArgb());
+                editor.Select(22, 1);
+                Assert.Equal(Color.Black.ToArgb(), editor.SelectionColor.ToArgb());
             });
         }
 

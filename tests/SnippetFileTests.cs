@@ -27,15 +27,10 @@ namespace SnippetsGenerator.Tests
 
         T Control<T>(string name) => Ui.Get<T>(main, name);
 
-        /// <summary>
-        /// Opens path in a new main window: under Mono, RichTextBox.SelectionColor throws once the
-        /// editor has been highlighted, so a second highlighting pass fails in the same window.
-        /// </summary>
-        frmMain Open(string path, params Action<Form>[] replies)
+        /// <summary>Opens path in this window, as a user does after an export.</summary>
+        void Open(string path, params Action<Form>[] replies)
         {
-            frmMain other = Ui.OpenMain();
-            Ui.Run(() => Ui.Get<ToolStripMenuItem>(other, "mntOpenSnippet").PerformClick(), new[] { Ui.FileName(path) }.Concat(replies).ToArray());
-            return other;
+            Ui.Run(() => Control<ToolStripMenuItem>("mntOpenSnippet").PerformClick(), new[] { Ui.FileName(path) }.Concat(replies).ToArray());
         }
 
         void Fill(string code, string title, string description, string author)
@@ -70,16 +65,15 @@ namespace SnippetsGenerator.Tests
                 Assert.Equal("", Control<TextBox>("txtTitle").Text + Control<TextBox>("txtAuthor").Text + Control<RichTextBox>("txtSnippetCode").Text);
             });
 
-            frmMain opened = Open(path);
+            Open(path);
             Ui.Run(() =>
             {
-                Assert.Equal("Price <list> & \"more\"", Ui.Get<TextBox>(opened, "txtTitle").Text);
-                Assert.Equal("Lists 'prices'", Ui.Get<TextBox>(opened, "txtDescription").Text);
-                Assert.Equal("Ann & Bob", Ui.Get<TextBox>(opened, "txtAuthor").Text);
-                Assert.Equal(0, Ui.Get<ComboBox>(opened, "cmbSnippetType").SelectedIndex);
-                Assert.Equal("SELECT '$5' AS price\nFROM t", Ui.Get<RichTextBox>(opened, "txtSnippetCode").Text.TrimEnd('\n'));
-                Assert.Equal("You have opened snippet: " + path, Ui.Get<ToolStripStatusLabel>(opened, "lblStatus").Text);
-                opened.Dispose();
+                Assert.Equal("Price <list> & \"more\"", Control<TextBox>("txtTitle").Text);
+                Assert.Equal("Lists 'prices'", Control<TextBox>("txtDescription").Text);
+                Assert.Equal("Ann & Bob", Control<TextBox>("txtAuthor").Text);
+                Assert.Equal(0, Control<ComboBox>("cmbSnippetType").SelectedIndex);
+                Assert.Equal("SELECT '$5' AS price\nFROM t", Control<RichTextBox>("txtSnippetCode").Text.TrimEnd('\n'));
+                Assert.Equal("You have opened snippet: " + path, Control<ToolStripStatusLabel>("lblStatus").Text);
             });
         }
 
@@ -101,12 +95,11 @@ namespace SnippetsGenerator.Tests
             Assert.Equal("SurroundsWith", file.Descendants(ns + "SnippetType").Single().Value);
             Assert.Equal("[Enter starting T-SQL code]\n\n$selected$ $end$\n\n[Enter ending T-SQL code]\n", file.Descendants(ns + "Code").Single().Value);
 
-            frmMain opened = Open(path);
+            Open(path);
             Ui.Run(() =>
             {
-                Assert.Equal(1, Ui.Get<ComboBox>(opened, "cmbSnippetType").SelectedIndex);
-                Assert.Contains("--Code to be surrounded by snippet: Do not modify\n$selected$ $end$\n--Code to be surrounded by snippet: Do not modify\n", Ui.Get<RichTextBox>(opened, "txtSnippetCode").Text);
-                opened.Dispose();
+                Assert.Equal(1, Control<ComboBox>("cmbSnippetType").SelectedIndex);
+                Assert.Contains("--Code to be surrounded by snippet: Do not modify\n$selected$ $end$\n--Code to be surrounded by snippet: Do not modify\n", Control<RichTextBox>("txtSnippetCode").Text);
             });
         }
 
@@ -154,18 +147,17 @@ namespace SnippetsGenerator.Tests
         {
             string path = Path.Combine(folder, "broken.snippet");
             File.WriteAllText(path, "<?xml version=\"1.0\"?><!DOCTYPE x [<!ENTITY e \"boom\">]><x>&e;</x>");
-            frmMain opened = Open(path, Ui.Reply(DialogResult.OK));
+            Open(path, Ui.Reply(DialogResult.OK));
             var seen = Ui.Run(() =>
             {
-                Assert.Equal("", Ui.Get<TextBox>(opened, "txtTitle").Text);
-                Ui.Get<ComboBox>(opened, "cmbSnippetType").SelectedIndex = 1;
-                Assert.StartsWith("[Enter starting T-SQL code]", Ui.Get<RichTextBox>(opened, "txtSnippetCode").Text);
-                opened.Close();
+                Assert.Equal("", Control<TextBox>("txtTitle").Text);
+                Control<ComboBox>("cmbSnippetType").SelectedIndex = 1;
+                Assert.StartsWith("[Enter starting T-SQL code]", Control<RichTextBox>("txtSnippetCode").Text);
+                main.Close();
             }, Ui.Reply(DialogResult.No));
 
             Assert.Single(seen);
-            Assert.False(opened.IsDisposed);
-            Ui.Run(opened.Dispose);
+            Assert.False(main.IsDisposed);
         }
     }
 }
