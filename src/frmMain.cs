@@ -1051,8 +1051,9 @@ namespace Snippets_Generator_for_SQL_Server
 
         private void txtSnippetCode_KeyDown(object sender, KeyEventArgs e)
         {
-            // Ctrl+V and Shift+Insert are handled by hand. The text is split at the caret, the
-            // clipboard's plain text goes between the halves, and the caret lands after it.
+            // Ctrl+V and Shift+Insert are handled by hand. The text is split around the selection
+            // (at the caret when nothing is selected), the clipboard's plain text goes between the
+            // halves in place of the selection, and the caret lands after it.
             // Example: "ab|cd" with "X" on the clipboard gives "abXcd" with the caret at 5 - 2 =
             // 3. Replacing Text this way also drops any colouring.
             if ((e.Control && e.KeyCode == Keys.V) || (e.Shift && e.KeyCode == Keys.Insert))
@@ -1065,8 +1066,8 @@ namespace Snippets_Generator_for_SQL_Server
                 //Remember selection start index
                 int index = txtSnippetCode.SelectionStart;
 
-                //Store some extra texts longer than clipboard text
-                string str = txtSnippetCode.Text.Substring(index);
+                //Store the text after the selection
+                string str = txtSnippetCode.Text.Substring(index + txtSnippetCode.SelectionLength);
 
                 //Ignore text after caret
                 txtSnippetCode.Text = txtSnippetCode.Text.Substring(0, index);

@@ -126,7 +126,7 @@ namespace SnippetsGenerator.Tests
         }
 
         [Fact]
-        public void CtrlVInsertsTheClipboardTextAtTheCaret()
+        public void CtrlVInsertsTheClipboardTextAtTheCaretOrInPlaceOfTheSelection()
         {
             Ui.Run(() =>
             {
@@ -136,6 +136,10 @@ namespace SnippetsGenerator.Tests
                 Raise(editor, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.V));
                 Assert.Equal("abXcd", editor.Text);
                 Assert.Equal(3, editor.SelectionStart);
+                editor.Select(1, 2);
+                Raise(editor, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.V));
+                Assert.Equal("aXcd", editor.Text);
+                Assert.Equal(2, editor.SelectionStart);
             });
         }
     }
