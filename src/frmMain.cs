@@ -1560,14 +1560,12 @@ namespace Snippets_Generator_for_SQL_Server
                 {
                     // On failure both values fall back to this build's own version and build, so a
                     // comparison sees no update; the error flag makes the completion handler
-                    // return early.
+                    // show the message, on the UI thread, and return early.
                     Controller.retrievedLatestVersion = Controller.currentVersion;
                     Controller.retrievedLatestBuild = Controller.buildNumber;
                     Controller.errorCheckForUpdates = true;
 
-                    MessageBox.Show(this, ex.Message, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
-
-                    splashRunning.Close();
+                    e.Result = ex.Message;
                     return;
                 }
             }
@@ -1579,6 +1577,7 @@ namespace Snippets_Generator_for_SQL_Server
 
             if (Controller.errorCheckForUpdates == true)
             {
+                MessageBox.Show(this, (string)e.Result, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             else

@@ -89,11 +89,13 @@ namespace SnippetsGenerator.Tests
         }
 
         [Fact]
-        public void NoServerGivesOneErrorAndClosesTheSpinner()
+        public void NoServerGivesOneErrorOnTheUiThreadAndClosesTheSpinner()
         {
             Controller.updateServicesURL = "http://127.0.0.1:" + FreePort() + "/update-services/";
-            var seen = Check(Ui.Reply(DialogResult.OK));
+            bool onUiThread = false;
+            var seen = Check(form => { onUiThread = !main.InvokeRequired; Ui.Reply(DialogResult.OK)(form); });
             Assert.Single(seen);
+            Assert.True(onUiThread, "the error message was shown from the worker thread");
         }
     }
 }
