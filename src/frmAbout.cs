@@ -25,7 +25,7 @@ namespace Snippets_Generator_for_SQL_Server
             txtAboutHeader.Text = "";
             txtAboutHeader.Text += "Snippets Generator";
             txtAboutHeader.Text += Environment.NewLine;
-            txtAboutHeader.Text += "v3.0";
+            txtAboutHeader.Text += "v" + Controller.currentVersion;
             txtAboutHeader.Text += Environment.NewLine;
             txtAboutHeader.Text += "© 2013-2016 Example Author";
             txtAboutHeader.Text += Environment.NewLine;
@@ -66,7 +66,7 @@ namespace Snippets_Generator_for_SQL_Server
         {
             // LinkData holds only the address; the mailto scheme and the subject query are added
             // here.
-            Process.Start("mailto:" + e.Link.LinkData.ToString() + "?subject=Questions/Comments on Snippets Generator v3.0");
+            Process.Start("mailto:" + e.Link.LinkData.ToString() + "?subject=Questions/Comments on Snippets Generator v" + Controller.currentVersion);
         }
 
         private void linkYouTube_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -1597,7 +1597,7 @@ namespace Snippets_Generator_for_SQL_Server
                     Controller.retrievedLatestVersion.Contains("2.") ||
                     Controller.retrievedLatestVersion.Contains("3.") ||
                     Controller.retrievedLatestVersion.Contains("4.") ||
-                    Controller.retrievedLatestVersion.Contains("5") ||
+                    Controller.retrievedLatestVersion.Contains("5.") ||
                     Controller.retrievedLatestVersion.Contains("6.") ||
                     Controller.retrievedLatestVersion.Contains("7.") ||
                     Controller.retrievedLatestVersion.Contains("8.") ||
