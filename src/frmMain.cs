@@ -142,7 +142,7 @@ namespace Snippets_Generator_for_SQL_Server
 
             //If user did not specify a file, just return and do nothing!
 
-            if (dlgSaveFile.FileName.ToString().Equals("")) { return; }
+            if (dlgSaveFile.FileName.Equals("")) { return; }
 
             else
             {
@@ -150,7 +150,7 @@ namespace Snippets_Generator_for_SQL_Server
                 {
 
                     //Create and save the XML file at the designated location. 
-                    StreamWriter sw = new StreamWriter(dlgSaveFile.FileName.ToString().ToString());
+                    StreamWriter sw = new StreamWriter(dlgSaveFile.FileName);
                     // The path constructor overwrites an existing file and writes UTF-8 without a
                     // byte order mark, matching the declared encoding.
                     sw.WriteLine(xmlExpression);
@@ -331,17 +331,15 @@ namespace Snippets_Generator_for_SQL_Server
 
             //add child nodes
 
-            System.Collections.IEnumerable customSnippetsList;
-
             // Each returned item's text becomes a child node. AfterSelect and the delete button
             // map that text back to "<text trimmed>.sql" in the CustomSnippetTemplates folder.
-            customSnippetsList = IOFunctions.customSnippetTemplatesList();
+            List<String> customSnippetsList = IOFunctions.customSnippetTemplatesList();
 
             foreach (var item in customSnippetsList)
             {
                 if (trSnippetTemplatesTree.SelectedNode != null)
                 {
-                    trSnippetTemplatesTree.SelectedNode.Nodes.Add(@item.ToString());
+                    trSnippetTemplatesTree.SelectedNode.Nodes.Add(item);
                     trSnippetTemplatesTree.ExpandAll();
                 }
             }
@@ -371,7 +369,7 @@ namespace Snippets_Generator_for_SQL_Server
                 {
                     // Keys are the Name values the designer gives the template nodes; a node whose
                     // Name has no case here keeps the previous preview.
-                    string selectedItem = selectedNode.Name.ToString();
+                    string selectedItem = selectedNode.Name;
                     switch (selectedItem)
                     {
                         case "dbBringDBOnline":
@@ -765,25 +763,23 @@ namespace Snippets_Generator_for_SQL_Server
                         switch (item.Name.LocalName.ToUpper())
                         {
                             case "TITLE":
-                                snippetTitle = item.Value.ToString();
+                                snippetTitle = item.Value;
                                 break;
                             case "SHORTCUT":
-                                String snippetKeyword = item.Value.ToString();
                                 break;
                             case "DESCRIPTION":
-                                snippetDescription = item.Value.ToString();
+                                snippetDescription = item.Value;
                                 break;
                             case "AUTHOR":
-                                snippetAuthor = item.Value.ToString();
+                                snippetAuthor = item.Value;
                                 break;
                             case "CODE":
-                                snippetCode = item.Value.ToString();
+                                snippetCode = item.Value;
                                 break;
                             case "SNIPPETTYPE":
-                                snippetType = item.Value.ToString();
+                                snippetType = item.Value;
                                 break;
                             default:
-                                String noCapture = item.Value.ToString();
                                 break;
                         }
                     }
@@ -981,7 +977,6 @@ namespace Snippets_Generator_for_SQL_Server
 
         private void txtSnippetCode_DragDrop(object sender, DragEventArgs e)
         {
-            e.Data.GetData(typeof(String));
             // DragOver allows a drop only when file-drop data is present, so this array is filled
             // here.
             string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
@@ -993,8 +988,8 @@ namespace Snippets_Generator_for_SQL_Server
                 return;
             }
 
-            String fileName = files.GetValue(0).ToString();
-            string fileExtension = System.IO.Path.GetExtension(files.GetValue(0).ToString());
+            String fileName = files[0];
+            string fileExtension = System.IO.Path.GetExtension(fileName);
 
             String line = "";
             // The comparison is case-sensitive: "script.sql" is accepted, "SCRIPT.SQL" is not.
@@ -1445,7 +1440,6 @@ namespace Snippets_Generator_for_SQL_Server
 
             //Before saving, put snippet code text into public string
 
-            Controller.snippetCode = "";
             // The template form reads the code from Controller.snippetCode, so it has to be set
             // before the dialog opens.
             Controller.snippetCode = txtSnippetCode.Text;
