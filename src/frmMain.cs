@@ -1179,19 +1179,19 @@ namespace Snippets_Generator_for_SQL_Server
 
             //Check every line of the original text for a comment and if is one mark it green 
             //and then append the following text and set the color to black.
-            foreach (var snippet in splitted)
+            foreach (var line in splitted)
             {
 
                 //Set the color for this line to black, so a comment's green does not carry on to the following lines
                 this.txtSnippetCode.SelectionColor = Color.Black;
                 //Check wheter this is a command
-                if (snippet.StartsWith("--"))
+                if (line.StartsWith("--"))
                 {
                     //Streamline the color and change the color to green
                     this.txtSnippetCode.SelectionColor = Color.Green;
                 }
                 //Append a UNICODE Line break to the line and continue with the next one
-                this.txtSnippetCode.AppendText(snippet + "\n");
+                this.txtSnippetCode.AppendText(line + "\n");
             }
 
             // Entries such as "GROUP BY" and "WITHIN GROUP" match only with exactly one space
@@ -1202,24 +1202,24 @@ namespace Snippets_Generator_for_SQL_Server
                         ")\\b";
 
             //Check keywordLogic for Syntax Highlighting
-            Regex TT = new Regex(keywordLogic);
+            Regex logicRegex = new Regex(keywordLogic);
             // The passes run gray, then purple, then blue, and a later pass recolours words from
             // an earlier one: "LEFT" is in the first two lists and ends purple, "CASE" is in the
             // last two and ends blue. The text was rebuilt with "\n" breaks just before this, so
             // match indices line up with Select positions.
-            MatchCollection TTMatches = TT.Matches(this.txtSnippetCode.Text);
+            MatchCollection logicMatches = logicRegex.Matches(this.txtSnippetCode.Text);
 
             //Startindex von Selection
             int selectStart = txtSnippetCode.SelectionStart;
 
 
-            foreach (Match TTMatch in TTMatches)
+            foreach (Match logicMatch in logicMatches)
             {
                 //Startindex von Match
-                int startindex = TTMatch.Index;
+                int startindex = logicMatch.Index;
 
                 //Wortlaenge
-                int length = TTMatch.Length;
+                int length = logicMatch.Length;
 
                 this.txtSnippetCode.Select(startindex, length);
 
@@ -1233,21 +1233,21 @@ namespace Snippets_Generator_for_SQL_Server
                 this.txtSnippetCode.SelectionColor = System.Drawing.Color.Black;
             }
 
-            //Check keywordType for Syntax Highlighting
-            Regex TY = new Regex(keywordSQLServerProcedural);
-            MatchCollection TYMatches = TY.Matches(this.txtSnippetCode.Text);
+            //Check keywordSQLServerProcedural for Syntax Highlighting
+            Regex proceduralRegex = new Regex(keywordSQLServerProcedural);
+            MatchCollection proceduralMatches = proceduralRegex.Matches(this.txtSnippetCode.Text);
 
             //Startindex von Selection
             selectStart = txtSnippetCode.SelectionStart;
 
 
-            foreach (Match TYMatch in TYMatches)
+            foreach (Match proceduralMatch in proceduralMatches)
             {
                 //Startindex von Match
-                int startindex = TYMatch.Index;
+                int startindex = proceduralMatch.Index;
 
                 //Wortlaenge
-                int length = TYMatch.Length;
+                int length = proceduralMatch.Length;
 
                 this.txtSnippetCode.Select(startindex, length);
 
@@ -1259,21 +1259,21 @@ namespace Snippets_Generator_for_SQL_Server
                 this.txtSnippetCode.SelectionColor = System.Drawing.Color.Black;
             }
 
-            //Check keywordType for Syntax Highlighting
-            Regex TX = new Regex(keywordSQLServerTypes);
-            MatchCollection TXMatches = TX.Matches(this.txtSnippetCode.Text);
+            //Check keywordSQLServerTypes for Syntax Highlighting
+            Regex typesRegex = new Regex(keywordSQLServerTypes);
+            MatchCollection typesMatches = typesRegex.Matches(this.txtSnippetCode.Text);
 
             //Startindex von Selection
             selectStart = txtSnippetCode.SelectionStart;
 
 
-            foreach (Match TXMatch in TXMatches)
+            foreach (Match typesMatch in typesMatches)
             {
                 //Startindex von Match
-                int startindex = TXMatch.Index;
+                int startindex = typesMatch.Index;
 
                 //Wortlaenge
-                int length = TXMatch.Length;
+                int length = typesMatch.Length;
 
                 this.txtSnippetCode.Select(startindex, length);
 
