@@ -64,38 +64,38 @@ namespace Snippets_Generator_for_SQL_Server
             // stay valid.
             string txt = richtxtEULA.Text;
 
-            // Each heading must appear verbatim in the resource text, and S must equal its length
-            // (46 characters here). Change both together.
-            int P = txt.IndexOf("SNIPPETS GENERATOR: END-USER LICENSE AGREEMENT");
-            int S = 46;
-            richtxtEULA.SelectionStart = P;
-            richtxtEULA.SelectionLength = S;
+            // Each heading must appear verbatim in the resource text, and length must equal the
+            // heading's length (46 characters here). Change both together.
+            int index = txt.IndexOf("SNIPPETS GENERATOR: END-USER LICENSE AGREEMENT");
+            int length = 46;
+            richtxtEULA.SelectionStart = index;
+            richtxtEULA.SelectionLength = length;
             // The title gets a fixed 9.2pt font. Later headings keep the box's own font and only
             // turn bold.
             richtxtEULA.SelectionFont = new System.Drawing.Font("Microsoft Sans Serif", 9.2f, System.Drawing.FontStyle.Bold);
 
-            P = txt.IndexOf("Microsoft Public License (Ms-PL)");
-            S = 32; // line length
-            richtxtEULA.SelectionStart = P;
-            richtxtEULA.SelectionLength = S;
+            index = txt.IndexOf("Microsoft Public License (Ms-PL)");
+            length = 32; // line length
+            richtxtEULA.SelectionStart = index;
+            richtxtEULA.SelectionLength = length;
             richtxtEULA.SelectionFont = new System.Drawing.Font(richtxtEULA.Font, System.Drawing.FontStyle.Bold);
 
-            P = txt.IndexOf("1. Definitions");
-            S = 14; // line length
-            richtxtEULA.SelectionStart = P;
-            richtxtEULA.SelectionLength = S;
+            index = txt.IndexOf("1. Definitions");
+            length = 14; // line length
+            richtxtEULA.SelectionStart = index;
+            richtxtEULA.SelectionLength = length;
             richtxtEULA.SelectionFont = new System.Drawing.Font(richtxtEULA.Font, System.Drawing.FontStyle.Bold);
             
-            P = txt.IndexOf("2. Grant of Rights");
-            S = 18; //line length
-            richtxtEULA.SelectionStart = P;
-            richtxtEULA.SelectionLength = S;
+            index = txt.IndexOf("2. Grant of Rights");
+            length = 18; //line length
+            richtxtEULA.SelectionStart = index;
+            richtxtEULA.SelectionLength = length;
             richtxtEULA.SelectionFont = new System.Drawing.Font(richtxtEULA.Font, System.Drawing.FontStyle.Bold);
 
-            P = txt.IndexOf("3. Conditions and Limitations");
-            S = 29; //line length
-            richtxtEULA.SelectionStart = P;
-            richtxtEULA.SelectionLength = S;
+            index = txt.IndexOf("3. Conditions and Limitations");
+            length = 29; //line length
+            richtxtEULA.SelectionStart = index;
+            richtxtEULA.SelectionLength = length;
             richtxtEULA.SelectionFont = new System.Drawing.Font(richtxtEULA.Font, System.Drawing.FontStyle.Bold);
 
 
