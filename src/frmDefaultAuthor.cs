@@ -39,9 +39,7 @@ namespace Snippets_Generator_for_SQL_Server
 
         private void frmDefaultAuthor_Load(object sender, EventArgs e)
         {
-            string currentDefaultAuthor = ""; //get current default author setting
-
-            currentDefaultAuthor = IOFunctions.readConfigFile("defaultAuthorName");
+            string currentDefaultAuthor = IOFunctions.readConfigFile("defaultAuthorName"); //get current default author setting
 
             if (!string.IsNullOrEmpty(currentDefaultAuthor))
             {

@@ -19,11 +19,9 @@ namespace Snippets_Generator_for_SQL_Server
 
         private void frmHowToUse_Load(object sender, EventArgs e)
         {
-            string howToUseStr = "";
-
             // Two NewLines put a blank line between steps. The introductory text above comes from
             // txtHowToUsePart1's resource string.
-            howToUseStr = "Procedure for Importing the Generated Snippet in SSMS:" +
+            txtHowToUsePart2.Text = "Procedure for Importing the Generated Snippet in SSMS:" +
            Environment.NewLine + Environment.NewLine +
            "1: Create a new folder and save the generated snippet file(s) there." +
            Environment.NewLine + Environment.NewLine +
@@ -34,8 +32,6 @@ namespace Snippets_Generator_for_SQL_Server
            "4: Click on the \"OK\" button." +
            Environment.NewLine + Environment.NewLine +
            "5: That's it! You can now start using your own T-SQL code snippets!";
-
-            txtHowToUsePart2.Text = howToUseStr;
 
             this.CenterToParent();
         }
